@@ -1,0 +1,16 @@
+internal sealed class Counter
+{
+	private int value;
+
+	public int Value
+	{
+		get
+		{
+			return value;
+		}
+		set
+		{
+			this.value = value;
+		}
+	}
+}

@@ -1,0 +1,32 @@
+using System.Runtime.CompilerServices;
+
+/// <summary>
+/// A Low/High pair reported as ItemKind.Range. Nothing here enforces Low &lt;= High.
+/// </summary>
+internal sealed class IntPairRecord : ElementBase
+{
+    private int low;
+
+    private int high;
+
+    public int Low() {
+        return low;
+    }
+
+    public void Low(int value) {
+        low = value;
+    }
+
+    public int High() {
+        return high;
+    }
+
+    public void High(int value) {
+        high = value;
+    }
+
+    [SpecialName]
+    public override ItemKind Category() {
+        return ItemKind.Range;
+    }
+}
