@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 internal static class GenericTypeChecks
 {
@@ -9,6 +10,13 @@ internal static class GenericTypeChecks
     public static readonly Type DictionaryType;
 
     public static readonly Type NullableType;
+
+    static GenericTypeChecks() {
+        EnumerableType = typeof(IEnumerable<>);
+        GenericListType = typeof(List<>);
+        DictionaryType = typeof(Dictionary<,>);
+        NullableType = typeof(Nullable<>);
+    }
 
     /// <summary>
     /// Non-generic types return early because GetGenericTypeDefinition throws

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 /// <summary>
 /// A Low/High pair reported as ItemKind.Range. Nothing here enforces Low &lt;= High.
 /// </summary>
-internal sealed class IntPairRecord : ElementBase
+internal sealed class IntPairRecord : Item
 {
     private int low;
 
@@ -26,7 +26,9 @@ internal sealed class IntPairRecord : ElementBase
     }
 
     [SpecialName]
-    public override ItemKind Category() {
-        return ItemKind.Range;
+    public override ItemKind Kind {
+        get {
+            return ItemKind.Range;
+        }
     }
 }

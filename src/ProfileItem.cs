@@ -1,4 +1,4 @@
-internal sealed class ProfileItem : ElementBase
+internal sealed class ProfileItem : Item
 {
 	private bool enabled;
 

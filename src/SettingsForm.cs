@@ -93,153 +93,153 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private void Form_Load(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "Ai5X1NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "Ai5X1NK'![", args);
 	}
 
 	private void LoadData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "--2..NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "--2..NK'![", args);
 	}
 
 	private void ShowData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, ":Vi*QNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, ":Vi*QNK'![", args);
 	}
 
 	private void SaveData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "Fl/7@NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "Fl/7@NK'![", args);
 	}
 
 	private void ClearData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "o%/q`NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "o%/q`NK'![", args);
 	}
 
 	private void UpdateButtons()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "nC*GZNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "nC*GZNK'![", args);
 	}
 
 	private int GetRowValue(int row)
 	{
 		object[] args = new object[] { this, row };
-		return (int)Host.yr().apn(Host.ys(), "ekD-cNK'![", args);
+		return (int)Host.GetInvoker().Call(Host.GetStream(), "ekD-cNK'![", args);
 	}
 
 	private void ApplyLimits()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "XmM11NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "XmM11NK'![", args);
 	}
 
 	private void FillRows()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "`TE5BNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "`TE5BNK'![", args);
 	}
 
 	private void ReadRows()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "POacqNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "POacqNK'![", args);
 	}
 
 	private void FirstButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "rA9RrNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "rA9RrNK'![", args);
 	}
 
 	private void SecondButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "#WIg*NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "#WIg*NK'![", args);
 	}
 
 	private void ThirdButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "=#Q,#NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "=#Q,#NK'![", args);
 	}
 
 	private void FourthButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "Z7q?#NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "Z7q?#NK'![", args);
 	}
 
 	private void FifthButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, ")`*P9NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, ")`*P9NK'![", args);
 	}
 
 	private void Form_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "WDAS9NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "WDAS9NK'![", args);
 	}
 
 	private void Grid_CellEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "N)#FpNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "N)#FpNK'![", args);
 	}
 
 	private void Grid_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "10K[!NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "10K[!NK'![", args);
 	}
 
 	protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
 	{
 		object[] args = new object[] { this, msg, keyData };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
 		try
 		{
-			return (bool)invoker.apn(stream, "", args);
+			return (bool)invoker.Call(stream, "", args);
 		}
 		finally
 		{
@@ -250,81 +250,81 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private string NormalizeText(string text)
 	{
 		object[] args = new object[] { this, text };
-		return (string)Host.yr().apn(Host.ys(), "q.btONK'![", args);
+		return (string)Host.GetInvoker().Call(Host.GetStream(), "q.btONK'![", args);
 	}
 
 	private void SelectRow(int row)
 	{
 		object[] args = new object[] { this, row };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "ct/9!NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "ct/9!NK'![", args);
 	}
 
 	private void Grid_EditingControlShowing(object sender, System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "Jod!6NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "Jod!6NK'![", args);
 	}
 
 	private void Grid_CellEndEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "mn&S$NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "mn&S$NK'![", args);
 	}
 
 	private void Grid_CellValidating(object sender, System.Windows.Forms.DataGridViewCellValidatingEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "?B'u+NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "?B'u+NK'![", args);
 	}
 
 	private void Grid_CellValueChanged(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "f1M*bNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "f1M*bNK'![", args);
 	}
 
 	private void RefreshRow(int row)
 	{
 		object[] args = new object[] { this, row };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "n9^4WNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "n9^4WNK'![", args);
 	}
 
 	protected override void Dispose(bool disposing)
 	{
 		object[] args = new object[] { this, disposing };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "6&:P^NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "6&:P^NK'![", args);
 	}
 
 	private void ResetGrid()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "K+sB-NK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "K+sB-NK'![", args);
 	}
 
 	private static void InitializeFields(ref string value1, ref string value2, ref string value3, ref string value4, ref string value5, ref string value6, ref string value7, ref string value8, ref string value9, ref int count)
 	{
 		object[] args = new object[] { value1, value2, value3, value4, value5, value6, value7, value8, value9, count };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
 		try
 		{
-			invoker.biq(stream, "\\Bg4sNK'![", args);
+			invoker.Run(stream, "\\Bg4sNK'![", args);
 		}
 		finally
 		{
@@ -344,8 +344,8 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private void InitializeComponent()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.yr();
-		System.IO.Stream stream = Host.ys();
-		invoker.biq(stream, "%*jopNK'![", args);
+		Invoker invoker = Host.GetInvoker();
+		System.IO.Stream stream = Host.GetStream();
+		invoker.Run(stream, "%*jopNK'![", args);
 	}
 }

@@ -75,7 +75,7 @@ internal sealed class UInt64Value : ValueBase
         switch (source.Kind())
         {
             case VariantKind.Double:
-                Value((ulong)Convert.ToByte(((ByteValue)source).Value()));
+                Value(Convert.ToUInt64(((ByteValue)source).Value()));
 
                 break;
             case VariantKind.Byte:

@@ -1,0 +1,18 @@
+using System.Runtime.CompilerServices;
+
+internal sealed class ByteValue : ValueBase
+{
+    private double value;
+    public double Value() {
+        return value;
+    }
+
+    public void Value(double newValue) {
+        value = newValue;
+    }
+
+    [SpecialName]
+    public override VariantKind Kind() {
+        return VariantKind.Double;
+    }
+}

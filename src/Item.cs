@@ -1,0 +1,7 @@
+internal abstract class Item
+{
+	public abstract ItemKind Kind
+	{
+		get;
+	}
+}

@@ -1,0 +1,5 @@
+internal enum ItemKind
+{
+    Range,
+    ApplicationStart
+}

@@ -1,0 +1,26 @@
+internal enum VariantKind
+{
+    Object,
+    String,
+    Array,
+    Reference,
+    Pointer,
+    Method,
+    Field,
+    Type,
+    Double,
+    Byte,
+    Int16,
+    Int32,
+    UInt32,
+    SByte,
+    Single,
+    Int64,
+    UInt64,
+    ValueType,
+    Decimal,
+    IntPtr,
+    UIntPtr,
+    Char,
+    Boolean
+}
