@@ -54,9 +54,7 @@ internal sealed class BoxMetrics
 
 	static BoxMetrics()
 	{
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "#<Rm*NK'![", null);
+		Host.GetInvoker().Run(Host.GetStream(), "#<Rm*NK'![", null);
 	}
 
 	public int Width
@@ -262,56 +260,42 @@ internal sealed class BoxMetrics
 	private void Reset()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "m6$>gNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "m6$>gNK'![", args);
 	}
 
 	private void Initialize()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "1d-eYNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "1d-eYNK'![", args);
 	}
 
 	private void Initialize(int value1, int value2, int value3, int value4)
 	{
 		object[] args = new object[] { this, value1, value2, value3, value4 };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "b!1iGNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "b!1iGNK'![", args);
 	}
 
 	private void Initialize(int value1, int value2, int value3, int value4, int value5)
 	{
 		object[] args = new object[] { this, value1, value2, value3, value4, value5 };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, ";a65%NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), ";a65%NK'![", args);
 	}
 
 	private void Initialize(int value1, int value2, int value3, bool flag, int value4, int value5)
 	{
 		object[] args = new object[] { this, value1, value2, value3, flag, value4, value5 };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "\"$V[)NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "\"$V[)NK'![", args);
 	}
 
 	private void Initialize(int value1, int value2, int value3, bool flag, int value4, int value5, int value6)
 	{
 		object[] args = new object[] { this, value1, value2, value3, flag, value4, value5, value6 };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "i&QaWNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "i&QaWNK'![", args);
 	}
 
 	private void Initialize(int value1, int value2, int value3, int value4, bool flag, int value5, int value6, int value7)
 	{
 		object[] args = new object[] { this, value1, value2, value3, value4, flag, value5, value6, value7 };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "kW\"N^NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "kW\"N^NK'![", args);
 	}
 }

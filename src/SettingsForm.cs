@@ -93,49 +93,37 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private void Form_Load(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "Ai5X1NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "Ai5X1NK'![", args);
 	}
 
 	private void LoadData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "--2..NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "--2..NK'![", args);
 	}
 
 	private void ShowData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, ":Vi*QNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), ":Vi*QNK'![", args);
 	}
 
 	private void SaveData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "Fl/7@NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "Fl/7@NK'![", args);
 	}
 
 	private void ClearData()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "o%/q`NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "o%/q`NK'![", args);
 	}
 
 	private void UpdateButtons()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "nC*GZNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "nC*GZNK'![", args);
 	}
 
 	private int GetRowValue(int row)
@@ -147,99 +135,75 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private void ApplyLimits()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "XmM11NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "XmM11NK'![", args);
 	}
 
 	private void FillRows()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "`TE5BNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "`TE5BNK'![", args);
 	}
 
 	private void ReadRows()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "POacqNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "POacqNK'![", args);
 	}
 
 	private void FirstButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "rA9RrNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "rA9RrNK'![", args);
 	}
 
 	private void SecondButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "#WIg*NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "#WIg*NK'![", args);
 	}
 
 	private void ThirdButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "=#Q,#NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "=#Q,#NK'![", args);
 	}
 
 	private void FourthButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "Z7q?#NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "Z7q?#NK'![", args);
 	}
 
 	private void FifthButton_Click(object sender, System.EventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, ")`*P9NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), ")`*P9NK'![", args);
 	}
 
 	private void Form_FormClosed(object sender, System.Windows.Forms.FormClosedEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "WDAS9NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "WDAS9NK'![", args);
 	}
 
 	private void Grid_CellEnter(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "N)#FpNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "N)#FpNK'![", args);
 	}
 
 	private void Grid_DataError(object sender, System.Windows.Forms.DataGridViewDataErrorEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "10K[!NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "10K[!NK'![", args);
 	}
 
 	protected override bool ProcessCmdKey(ref System.Windows.Forms.Message msg, System.Windows.Forms.Keys keyData)
 	{
 		object[] args = new object[] { this, msg, keyData };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
 		try
 		{
-			return (bool)invoker.Call(stream, "", args);
+			return (bool)Host.GetInvoker().Call(Host.GetStream(), "", args);
 		}
 		finally
 		{
@@ -256,75 +220,57 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private void SelectRow(int row)
 	{
 		object[] args = new object[] { this, row };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "ct/9!NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "ct/9!NK'![", args);
 	}
 
 	private void Grid_EditingControlShowing(object sender, System.Windows.Forms.DataGridViewEditingControlShowingEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "Jod!6NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "Jod!6NK'![", args);
 	}
 
 	private void Grid_CellEndEdit(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "mn&S$NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "mn&S$NK'![", args);
 	}
 
 	private void Grid_CellValidating(object sender, System.Windows.Forms.DataGridViewCellValidatingEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "?B'u+NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "?B'u+NK'![", args);
 	}
 
 	private void Grid_CellValueChanged(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
 	{
 		object[] args = new object[] { this, sender, e };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "f1M*bNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "f1M*bNK'![", args);
 	}
 
 	private void RefreshRow(int row)
 	{
 		object[] args = new object[] { this, row };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "n9^4WNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "n9^4WNK'![", args);
 	}
 
 	protected override void Dispose(bool disposing)
 	{
 		object[] args = new object[] { this, disposing };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "6&:P^NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "6&:P^NK'![", args);
 	}
 
 	private void ResetGrid()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "K+sB-NK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "K+sB-NK'![", args);
 	}
 
 	private static void InitializeFields(ref string value1, ref string value2, ref string value3, ref string value4, ref string value5, ref string value6, ref string value7, ref string value8, ref string value9, ref int count)
 	{
 		object[] args = new object[] { value1, value2, value3, value4, value5, value6, value7, value8, value9, count };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
 		try
 		{
-			invoker.Run(stream, "\\Bg4sNK'![", args);
+			Host.GetInvoker().Run(Host.GetStream(), "\\Bg4sNK'![", args);
 		}
 		finally
 		{
@@ -344,8 +290,6 @@ public sealed class SettingsForm : System.Windows.Forms.Form
 	private void InitializeComponent()
 	{
 		object[] args = new object[] { this };
-		Invoker invoker = Host.GetInvoker();
-		System.IO.Stream stream = Host.GetStream();
-		invoker.Run(stream, "%*jopNK'![", args);
+		Host.GetInvoker().Run(Host.GetStream(), "%*jopNK'![", args);
 	}
 }
