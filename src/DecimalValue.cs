@@ -1,19 +1,18 @@
-using System;
 using System.Runtime.CompilerServices;
 
 internal sealed class DecimalValue : ValueBase
 {
-    private ValueType value;
-    public ValueType Value() {
+    private decimal value;
+    public decimal Value() {
         return value;
     }
 
-    public void Value(ValueType newValue) {
+    public void Value(decimal newValue) {
         value = newValue;
     }
 
     [SpecialName]
     public override VariantKind Kind() {
-        return VariantKind.ValueType;
+        return VariantKind.Decimal;
     }
 }

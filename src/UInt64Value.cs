@@ -75,11 +75,11 @@ internal sealed class UInt64Value : ValueBase
         switch (source.Kind())
         {
             case VariantKind.Double:
-                Value(Convert.ToUInt64(((ByteValue)source).Value()));
+                Value(Convert.ToUInt64(((DoubleValue)source).Value()));
 
                 break;
             case VariantKind.Byte:
-                Value((ulong)((ByteValue2)source).Value());
+                Value((ulong)((ByteValue)source).Value());
 
                 break;
             case VariantKind.Int16:
@@ -91,7 +91,7 @@ internal sealed class UInt64Value : ValueBase
 
                 break;
             case VariantKind.UInt32:
-                Value((ulong)((Int64Value)source).Value());
+                Value((ulong)((UInt32Value)source).Value());
 
                 break;
             case VariantKind.SByte:
@@ -111,11 +111,11 @@ internal sealed class UInt64Value : ValueBase
 
                 break;
             case VariantKind.ValueType:
-                Value(Convert.ToUInt64(((DecimalValue)source).Value()));
+                Value(Convert.ToUInt64(((ValueTypeValue)source).Value()));
 
                 break;
             case VariantKind.Decimal:
-                Value(Convert.ToUInt64(((DecimalValue2)source).Value()));
+                Value(Convert.ToUInt64(((DecimalValue)source).Value()));
 
                 break;
             case VariantKind.IntPtr:
@@ -127,7 +127,7 @@ internal sealed class UInt64Value : ValueBase
 
                 break;
             case VariantKind.Char:
-                Value((ulong)((BoolValue)source).Value());
+                Value((ulong)((CharValue)source).Value());
 
                 break;
             case VariantKind.Boolean:

@@ -9,7 +9,7 @@ using BFDX.Windows.Forms;
 /// Holds one byte. Explicit casts are unchecked by default, so wider integers wrap instead of
 /// failing: an int of 300 is stored as 44.
 /// </summary>
-internal sealed class ByteValue2 : ValueBase
+internal sealed class ByteValue : ValueBase
 {
     private byte value;
     public byte Value() {
@@ -21,7 +21,7 @@ internal sealed class ByteValue2 : ValueBase
     }
 
     public override ValueBase Clone() {
-        ByteValue2 copy = new ByteValue2();
+        ByteValue copy = new ByteValue();
 
         copy.Value(value);
         copy.Tag(Tag());
@@ -95,11 +95,11 @@ internal sealed class ByteValue2 : ValueBase
             case VariantKind.Double:
                 // The Convert branches here and for ValueType and Decimal throw on out-of-range
                 // values, while the cast branches wrap silently.
-                Value(Convert.ToByte(((ByteValue)source).Value()));
+                Value(Convert.ToByte(((DoubleValue)source).Value()));
 
                 break;
             case VariantKind.Byte:
-                Value(((ByteValue2)source).Value());
+                Value(((ByteValue)source).Value());
 
                 break;
             case VariantKind.Int16:
@@ -115,11 +115,11 @@ internal sealed class ByteValue2 : ValueBase
 
                 break;
             case VariantKind.UInt32:
-                Value((byte)((Int64Value)source).Value());
+                Value((byte)((UInt32Value)source).Value());
 
                 break;
             case VariantKind.ValueType:
-                Value(Convert.ToByte(((DecimalValue)source).Value()));
+                Value(Convert.ToByte(((ValueTypeValue)source).Value()));
 
                 break;
             case VariantKind.Boolean:
@@ -127,7 +127,7 @@ internal sealed class ByteValue2 : ValueBase
 
                 break;
             case VariantKind.Char:
-                Value((byte)((BoolValue)source).Value());
+                Value((byte)((CharValue)source).Value());
 
                 break;
             case VariantKind.IntPtr:
@@ -151,7 +151,7 @@ internal sealed class ByteValue2 : ValueBase
 
                 break;
             case VariantKind.Decimal:
-                Value(Convert.ToByte(((DecimalValue2)source).Value()));
+                Value(Convert.ToByte(((DecimalValue)source).Value()));
 
                 break;
             // Non-numeric kinds have no byte form and are rejected.

@@ -26,7 +26,7 @@ public class ValueTests
 
     [Fact]
     public void UInt64CopyFromConvertsDoubleAndReinterpretsCasts() {
-        ByteValue source = new ByteValue();
+        DoubleValue source = new DoubleValue();
         source.Value(1000.0);
         source.Tag("source");
         UInt64Value target = new UInt64Value();
@@ -42,7 +42,7 @@ public class ValueTests
 
     [Fact]
     public void ByteRawWrapsCastsAndChecksConverts() {
-        ByteValue2 value = new ByteValue2();
+        ByteValue value = new ByteValue();
         value.Raw(300);
         Assert.Equal(44, value.Value());
         Assert.Throws<OverflowException>(() => value.Raw("300"));
@@ -50,9 +50,9 @@ public class ValueTests
 
     [Fact]
     public void ByteCopyFromChecksConvertsAndWrapsCasts() {
-        ByteValue source = new ByteValue();
+        DoubleValue source = new DoubleValue();
         source.Value(300.0);
-        ByteValue2 target = new ByteValue2();
+        ByteValue target = new ByteValue();
         Assert.Throws<OverflowException>(() => target.CopyFrom(source));
 
         IntValue wide = new IntValue();

@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-internal sealed class BoolValue : ValueBase
+internal sealed class CharValue : ValueBase
 {
     private char value;
     public char Value() {

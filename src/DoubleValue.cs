@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-internal sealed class ByteValue : ValueBase
+internal sealed class DoubleValue : ValueBase
 {
     private double value;
     public double Value() {

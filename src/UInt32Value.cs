@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 
-internal sealed class Int64Value : ValueBase
+internal sealed class UInt32Value : ValueBase
 {
     private uint value;
     public uint Value() {
