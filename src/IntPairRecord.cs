@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 /// <summary>
 /// A Low/High pair reported as ItemKind.Range. Nothing here enforces Low &lt;= High.
 /// </summary>
@@ -25,7 +23,6 @@ internal sealed class IntPairRecord : Item
         high = value;
     }
 
-    [SpecialName]
     public override ItemKind Kind {
         get {
             return ItemKind.Range;

@@ -79,7 +79,7 @@ internal sealed class UInt64Value : ValueBase
 
                 break;
             case VariantKind.Byte:
-                Value((ulong)((ByteValue)source).Value());
+                Value(((ByteValue)source).Value());
 
                 break;
             case VariantKind.Int16:
@@ -91,7 +91,7 @@ internal sealed class UInt64Value : ValueBase
 
                 break;
             case VariantKind.UInt32:
-                Value((ulong)((UInt32Value)source).Value());
+                Value(((UInt32Value)source).Value());
 
                 break;
             case VariantKind.SByte:
@@ -127,7 +127,7 @@ internal sealed class UInt64Value : ValueBase
 
                 break;
             case VariantKind.Char:
-                Value((ulong)((CharValue)source).Value());
+                Value(((CharValue)source).Value());
 
                 break;
             case VariantKind.Boolean:
